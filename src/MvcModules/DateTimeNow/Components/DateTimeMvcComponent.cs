@@ -3,7 +3,7 @@ using System.Globalization;
 using System.Threading.Tasks;
 using Microsoft.AspNetCore.Mvc;
 using GALREVAN.Framework.MvcModules;
-using GALREVAN.MvcModules.DateTimeNow.Models;
+using GALREVAN.PortalModules.DateTimeNow.Models;
 
 namespace GALREVAN.MvcModules.DateTimeNow.Components;
 
